@@ -1,0 +1,15 @@
+namespace GplConverter
+{
+    //抽象ファクトリーの親クラス
+    public abstract class GplElementFactory
+    {
+        // 生成メソッド
+        public GplElement createElement(string body)
+        {
+            GplElement gplElement = createElement_(body);
+            return gplElement;
+        }
+
+        protected abstract GplElement createElement_(string body);
+    }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace ArchiEditLib
+{
+	[ComVisible(false)]
+	public delegate int _IArchEditEvents_OnStairDlgShowEventHandler();
+}
