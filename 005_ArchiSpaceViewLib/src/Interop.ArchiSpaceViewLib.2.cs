@@ -10,7 +10,7 @@ namespace ArchiSpaceViewLib
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ArchiSpaceViewLib._DArchiSpaceViewEvents\0\0")]
-    public class ArchiSpaceViewClass : _DArchiSpaceView, ArchiSpaceView, _DArchiSpaceViewEvents_Event
+    public partial class ArchiSpaceViewClass : _DArchiSpaceView, ArchiSpaceView, _DArchiSpaceViewEvents_Event
     {
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]

@@ -1,0 +1,63 @@
+using System.Runtime.InteropServices;
+
+namespace ArchiSpaceViewLib
+{
+	/// <summary>
+	/// _DArchiSpaceViewEvents_Event is the .NET face of _DArchiSpaceViewEvents: one add_ and one
+	/// remove_ method per event, which _DArchiSpaceViewEvents_EventProvider implements.
+	/// </summary>
+	[ComEventInterface(typeof(_DArchiSpaceViewEvents), typeof(_DArchiSpaceViewEvents_EventProvider))]
+	public interface _DArchiSpaceViewEvents_Event
+	{
+		void add_OnComponentSelected(_DArchiSpaceViewEvents_OnComponentSelectedEventHandler handler);
+		void remove_OnComponentSelected(_DArchiSpaceViewEvents_OnComponentSelectedEventHandler handler);
+		void add_OnComponentMoved(_DArchiSpaceViewEvents_OnComponentMovedEventHandler handler);
+		void remove_OnComponentMoved(_DArchiSpaceViewEvents_OnComponentMovedEventHandler handler);
+		void add_OnMouseMove(_DArchiSpaceViewEvents_OnMouseMoveEventHandler handler);
+		void remove_OnMouseMove(_DArchiSpaceViewEvents_OnMouseMoveEventHandler handler);
+		void add_OnLButtonDown(_DArchiSpaceViewEvents_OnLButtonDownEventHandler handler);
+		void remove_OnLButtonDown(_DArchiSpaceViewEvents_OnLButtonDownEventHandler handler);
+		void add_OnLButtonUp(_DArchiSpaceViewEvents_OnLButtonUpEventHandler handler);
+		void remove_OnLButtonUp(_DArchiSpaceViewEvents_OnLButtonUpEventHandler handler);
+		void add_OnMButtonDown(_DArchiSpaceViewEvents_OnMButtonDownEventHandler handler);
+		void remove_OnMButtonDown(_DArchiSpaceViewEvents_OnMButtonDownEventHandler handler);
+		void add_OnMButtonUp(_DArchiSpaceViewEvents_OnMButtonUpEventHandler handler);
+		void remove_OnMButtonUp(_DArchiSpaceViewEvents_OnMButtonUpEventHandler handler);
+		void add_OnRButtonDown(_DArchiSpaceViewEvents_OnRButtonDownEventHandler handler);
+		void remove_OnRButtonDown(_DArchiSpaceViewEvents_OnRButtonDownEventHandler handler);
+		void add_OnRButtonUp(_DArchiSpaceViewEvents_OnRButtonUpEventHandler handler);
+		void remove_OnRButtonUp(_DArchiSpaceViewEvents_OnRButtonUpEventHandler handler);
+		void add_OnPickWall(_DArchiSpaceViewEvents_OnPickWallEventHandler handler);
+		void remove_OnPickWall(_DArchiSpaceViewEvents_OnPickWallEventHandler handler);
+		void add_OnPickObject(_DArchiSpaceViewEvents_OnPickObjectEventHandler handler);
+		void remove_OnPickObject(_DArchiSpaceViewEvents_OnPickObjectEventHandler handler);
+		void add_OnLButtonDblClk(_DArchiSpaceViewEvents_OnLButtonDblClkEventHandler handler);
+		void remove_OnLButtonDblClk(_DArchiSpaceViewEvents_OnLButtonDblClkEventHandler handler);
+		void add_OnMButtonDblClk(_DArchiSpaceViewEvents_OnMButtonDblClkEventHandler handler);
+		void remove_OnMButtonDblClk(_DArchiSpaceViewEvents_OnMButtonDblClkEventHandler handler);
+		void add_OnRButtonDblClk(_DArchiSpaceViewEvents_OnRButtonDblClkEventHandler handler);
+		void remove_OnRButtonDblClk(_DArchiSpaceViewEvents_OnRButtonDblClkEventHandler handler);
+		void add_OnMouseWheel(_DArchiSpaceViewEvents_OnMouseWheelEventHandler handler);
+		void remove_OnMouseWheel(_DArchiSpaceViewEvents_OnMouseWheelEventHandler handler);
+		void add_OnCancelCrossSectionAdding(_DArchiSpaceViewEvents_OnCancelCrossSectionAddingEventHandler handler);
+		void remove_OnCancelCrossSectionAdding(_DArchiSpaceViewEvents_OnCancelCrossSectionAddingEventHandler handler);
+		void add_OnAddedCrossSection(_DArchiSpaceViewEvents_OnAddedCrossSectionEventHandler handler);
+		void remove_OnAddedCrossSection(_DArchiSpaceViewEvents_OnAddedCrossSectionEventHandler handler);
+		void add_OnEndFirstPersonView(_DArchiSpaceViewEvents_OnEndFirstPersonViewEventHandler handler);
+		void remove_OnEndFirstPersonView(_DArchiSpaceViewEvents_OnEndFirstPersonViewEventHandler handler);
+		void add_OnCameraClick(_DArchiSpaceViewEvents_OnCameraClickEventHandler handler);
+		void remove_OnCameraClick(_DArchiSpaceViewEvents_OnCameraClickEventHandler handler);
+		void add_OnCameraAdd(_DArchiSpaceViewEvents_OnCameraAddEventHandler handler);
+		void remove_OnCameraAdd(_DArchiSpaceViewEvents_OnCameraAddEventHandler handler);
+		void add_DeleteCameraImage(_DArchiSpaceViewEvents_DeleteCameraImageEventHandler handler);
+		void remove_DeleteCameraImage(_DArchiSpaceViewEvents_DeleteCameraImageEventHandler handler);
+		void add_StopCameraAnimation(_DArchiSpaceViewEvents_StopCameraAnimationEventHandler handler);
+		void remove_StopCameraAnimation(_DArchiSpaceViewEvents_StopCameraAnimationEventHandler handler);
+		void add_EventKeyDown(_DArchiSpaceViewEvents_EventKeyDownEventHandler handler);
+		void remove_EventKeyDown(_DArchiSpaceViewEvents_EventKeyDownEventHandler handler);
+		void add_EventKeyUp(_DArchiSpaceViewEvents_EventKeyUpEventHandler handler);
+		void remove_EventKeyUp(_DArchiSpaceViewEvents_EventKeyUpEventHandler handler);
+		void add_EventMoveObject(_DArchiSpaceViewEvents_EventMoveObjectEventHandler handler);
+		void remove_EventMoveObject(_DArchiSpaceViewEvents_EventMoveObjectEventHandler handler);
+	}
+}
