@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
-using ArcShapeFileNetDLL;
 namespace GplConverter
 {
     public class Floor

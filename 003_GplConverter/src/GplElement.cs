@@ -46,7 +46,7 @@ namespace GplConverter
         }
 
         //文字列に対する種類が返ってくる
-        static GplElementTypes getElementTypeFromName(string name)
+        protected static GplElementTypes getElementTypeFromName(string name)
         {
             int cnt = 0;
             foreach (string n in GplElement.gplElementTypeNames)
