@@ -80,9 +80,9 @@ namespace GplConverter
              {
                  String floorPath = "";
                  if (createZip == true)
-                     floorPath = String.Format(@"{0}\{1}_{2}", temporaryPath, floorGroup.Name, cnt);
+                     floorPath = String.Format(@"{0}/{1}_{2}", temporaryPath, floorGroup.Name, cnt);
                  else
-                     floorPath = String.Format(@"{0}\{1}_{2}", folderName, floorGroup.Name, cnt);
+                     floorPath = String.Format(@"{0}/{1}_{2}", folderName, floorGroup.Name, cnt);
 
                  if (!Directory.Exists(floorPath))
                      Directory.CreateDirectory(floorPath);
@@ -96,7 +96,7 @@ namespace GplConverter
                  _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Escalator);
                  _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.GuideLine);
                  _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Elevator);
-                 _createFloorImageData(site, offset2, ratio, rotation, String.Format(@"{0}\{1}_{2}{3}", floorPath, fileName, floorGroup.Name, fileExt), floorGroup);
+                 _createFloorImageData(site, offset2, ratio, rotation, String.Format(@"{0}/{1}_{2}{3}", floorPath, fileName, floorGroup.Name, fileExt), floorGroup);
 
                  cnt++;
              }
@@ -181,7 +181,7 @@ namespace GplConverter
              EncoderParameters myEncoderParameters = new EncoderParameters(1);
              EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, 75L);
              myEncoderParameters.Param[0] = myEncoderParameter;
-             bitmap.Save(String.Format(@"{0}\{1}{2}", floorPath, name, ext), myImageCodecInfo, myEncoderParameters);
+             bitmap.Save(String.Format(@"{0}/{1}{2}", floorPath, name, ext), myImageCodecInfo, myEncoderParameters);
 
              
              _saveJgwFile(site, scale, floorPath, name);
@@ -233,15 +233,15 @@ namespace GplConverter
 
          private void _saveJgwFile(GplSite site, double ratio, string filePath, string fileName)
          {
-             double position1 = (double)ratio;
+             double position1 = (double)ratio * 0.01;
              double position2 = (double)0;
              double position3 = (double)0;
-             double position4 = -(double)ratio;
+             double position4 = -(double)ratio * 0.01;
 
 
              GeoAPI.Geometries.Coordinate centerPoint = site.getGeographicCenterPos(TargetCoordSystem, true);
-             double original_left = centerPoint.X - imageWidth * ratio * 0.005;
-             double original_top = centerPoint.Y + imageHeight * ratio * 0.005;
+             double original_left = centerPoint.X + site.getCenterPos().X * 0.01 - imageWidth * ratio * 0.005;
+             double original_top = centerPoint.Y - site.getCenterPos().Y * 0.01 + imageHeight * ratio * 0.005;
 
              double position5 = original_left;
              double position6 = original_top;
