@@ -1053,7 +1053,7 @@ namespace GplConverter
         /// Shows the current WGS84 centre and the rotation in degrees, and applies both only on OK.
         /// Rotation is stored in radians. Example: π/2 is shown as 90, and 90 entered is stored as
         /// π/2. The argument order changes between calls: getWgs84CenterPos takes (longitude,
-        /// latitude), while getCoordination and setGeoCenterPos take (latitude, longitude).
+        /// latitude), while the locals given getCoordination and setGeoCenterPos are named (latitude, longitude).
         /// </summary>
         private void changeCoordinateToolStripMenuItem_Click(object sender, EventArgs e)
         {
