@@ -36,10 +36,17 @@ namespace GplConverter.Tests.Plan
         {
             string file = Path.Combine(Path.GetTempPath(), "plan_" + Guid.NewGuid().ToString("N") + ".gpl");
             File.WriteAllText(file, text.Replace("\n", "\r\n"));
-            using (frmMain form = new frmMain())
+            try
             {
-                typeof(frmMain).GetMethod("openGplFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { file });
-                return (GplSite)typeof(frmMain).GetField("site", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                using (frmMain form = new frmMain())
+                {
+                    typeof(frmMain).GetMethod("openGplFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { file });
+                    return (GplSite)typeof(frmMain).GetField("site", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
