@@ -29,6 +29,7 @@ namespace GplConverter.Tests
             Floor floor = new Floor();
             floor.create(gpl);
             site.addFloor(floor);
+            site.setElementColor(Enumerable.Repeat(System.Drawing.Color.Black, 11).ToList());
 
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
@@ -60,6 +61,19 @@ namespace GplConverter.Tests
             Assert.Equal(954001.165, wall.Max(c => c.X), 1);
             Assert.Equal(1952032.08, wall.Min(c => c.Y), 1);
             Assert.Equal(100.0, wall.Max(c => c.X) - wall.Min(c => c.X), 6);
+        }
+
+        [Fact]
+        public void ImageWorldFileCentresThePlanInUtmK()
+        {
+            string dir = export(new GplImageExporter(), CoordinateSystem.CoordinateSystemTypes.UTM_K);
+            Assert.True(File.Exists(Path.Combine(dir, "plan_.png")));
+            double[] world = File.ReadAllLines(Path.Combine(dir, "Wall.pgw")).Select(double.Parse).ToArray();
+            // Metres per pixel; the 1920 x 1080 image's middle is the plan bound's centre, 50 m east
+            // and 25 m north of the site centre.
+            Assert.Equal(-world[0], world[3], 9);
+            Assert.Equal(953901.165 + 50, world[4] + 960 * world[0], 1);
+            Assert.Equal(1952032.08 + 25, world[5] + 540 * world[3], 1);
         }
     }
 }
