@@ -66,8 +66,8 @@ namespace GplConverter
             NetTopologySuite.Geometries.Coordinate[] coords = new NetTopologySuite.Geometries.Coordinate[points.Count];
             for (int i = 0; i < points.Count; i++)
             {
-                double x = points[i].X * Math.Cos(rotation) - points[i].Y * Math.Sin(rotation);
-                double y = points[i].X * Math.Sin(rotation) + points[i].Y * Math.Cos(rotation);
+                double x, y;
+                GplUtil.rotate(points[i], rotation, out x, out y);
                 if (this.TargetCoordSystem == CoordinateSystem.CoordinateSystemTypes.Gpl)
                     coords[i] = getGisPosition(0, 0, x, -y);
                 else

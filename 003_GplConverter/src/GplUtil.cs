@@ -16,9 +16,16 @@ namespace GplConverter
         // per pixel).
         public static Point getScreenPoint(IntPoint point, Point offset, double scale, double rotation)
         {
-            double x = point.X * Math.Cos(rotation) - point.Y * Math.Sin(rotation);
-            double y = point.X * Math.Sin(rotation) + point.Y * Math.Cos(rotation);
+            double x, y;
+            rotate(point, rotation, out x, out y);
             return new Point((int)Math.Round((x + offset.X) / scale), (int)Math.Round((y + offset.Y) / scale));
+        }
+
+        // Plan point rotated by rotation (radians) about the plan's origin.
+        public static void rotate(IntPoint point, double rotation, out double x, out double y)
+        {
+            x = point.X * Math.Cos(rotation) - point.Y * Math.Sin(rotation);
+            y = point.X * Math.Sin(rotation) + point.Y * Math.Cos(rotation);
         }
 
         public static Point[] getScreenPoints(List<IntPoint> path, Point offset, double scale, double rotation)
@@ -63,8 +70,8 @@ namespace GplConverter
             {
                 foreach (IntPoint p in path)
                 {
-                    double x = p.X * Math.Cos(rotation) - p.Y * Math.Sin(rotation);
-                    double y = p.X * Math.Sin(rotation) + p.Y * Math.Cos(rotation);
+                    double x, y;
+                    rotate(p, rotation, out x, out y);
                     left = Math.Min(left, x);
                     right = Math.Max(right, x);
                     top = Math.Min(top, y);
