@@ -55,17 +55,21 @@ namespace GplConverter
             return geometry.Coordinates.Select(c => new IntPoint((long)Math.Round(c.X), (long)Math.Round(-c.Y))).ToList();
         }
 
-        // Writes the shapes to {dir}/{name}_overlay.shp beside the plan's export, in the target system.
-        public void save(string fileName, CoordinateSystem.CoordinateSystemTypes target)
+        // Writes the shapes to {dir}/{name}_overlay.shp beside the plan's export, in the target system:
+        // each vertex placed about the site's centre as the plan's own export places a rotated point.
+        public void save(string fileName, GplSite site, CoordinateSystem.CoordinateSystemTypes target)
         {
             if (geometries.Count == 0)
                 return;
 
+            GplShapeExporter exporter = new GplShapeExporter();
+            exporter.TargetCoordSystem = target;
+            GeoAPI.Geometries.Coordinate center = exporter.getGisCenter(site);
             List<IFeature> features = new List<IFeature>();
             foreach (Geometry geometry in geometries)
             {
                 Geometry converted = geometry.Copy();
-                converted.Apply(new ConvertFilter(target));
+                converted.Apply(new ConvertFilter(exporter, center));
                 features.Add(new Feature(converted, new AttributesTable { { "Id", features.Count } }));
             }
             string shpPath = Path.Combine(Path.GetDirectoryName(fileName), Path.GetFileNameWithoutExtension(fileName) + "_overlay.shp");
@@ -74,11 +78,13 @@ namespace GplConverter
 
         private class ConvertFilter : ICoordinateSequenceFilter
         {
-            CoordinateSystem.CoordinateSystemTypes target;
+            GplExporter exporter;
+            GeoAPI.Geometries.Coordinate center;
 
-            public ConvertFilter(CoordinateSystem.CoordinateSystemTypes target)
+            public ConvertFilter(GplExporter exporter, GeoAPI.Geometries.Coordinate center)
             {
-                this.target = target;
+                this.exporter = exporter;
+                this.center = center;
             }
 
             public bool Done { get { return false; } }
@@ -87,7 +93,7 @@ namespace GplConverter
 
             public void Filter(CoordinateSequence seq, int i)
             {
-                Coordinate c = GplUtil.convertGeoCoordSystem(seq.GetX(i), seq.GetY(i), CoordinateSystem.CoordinateSystemTypes.Gpl, target);
+                Coordinate c = exporter.getGisPosition(center, seq.GetX(i), seq.GetY(i));
                 seq.SetX(i, c.X);
                 seq.SetY(i, c.Y);
             }

@@ -60,20 +60,32 @@ namespace GplConverter
         protected NetTopologySuite.Geometries.Coordinate[] getGisPath(GplSite site, List<IntPoint> path, bool closed)
         {
             double rotation = site.getRotation();
-            Coordinate center = site.getGeographicCenterPos(this.TargetCoordSystem == CoordinateSystem.CoordinateSystemTypes.UTM_K
-                ? CoordinateSystem.CoordinateSystemTypes.UTM_K : CoordinateSystem.CoordinateSystemTypes.GoogleMercator);
+            Coordinate center = getGisCenter(site);
             List<IntPoint> points = closed && path[0] != path[path.Count - 1] ? path.Concat(new[] { path[0] }).ToList() : path;
             NetTopologySuite.Geometries.Coordinate[] coords = new NetTopologySuite.Geometries.Coordinate[points.Count];
             for (int i = 0; i < points.Count; i++)
             {
                 double x, y;
                 GplUtil.rotate(points[i], rotation, out x, out y);
-                if (this.TargetCoordSystem == CoordinateSystem.CoordinateSystemTypes.Gpl)
-                    coords[i] = getGisPosition(0, 0, x, -y);
-                else
-                    coords[i] = getGisPosition(center.X, center.Y, x * 0.01, -y * 0.01);
+                coords[i] = getGisPosition(center, x, -y);
             }
             return coords;
+        }
+
+        // The site's centre in the system a plan point is moved in: UTM_K, else Google Mercator.
+        public Coordinate getGisCenter(GplSite site)
+        {
+            return site.getGeographicCenterPos(this.TargetCoordSystem == CoordinateSystem.CoordinateSystemTypes.UTM_K
+                ? CoordinateSystem.CoordinateSystemTypes.UTM_K : CoordinateSystem.CoordinateSystemTypes.GoogleMercator);
+        }
+
+        // A rotated plan point (centimetres, y north-up) in TargetCoordSystem: for Gpl unchanged, else
+        // in metres moved by center (getGisCenter).
+        public Coordinate getGisPosition(Coordinate center, double x, double y)
+        {
+            if (this.TargetCoordSystem == CoordinateSystem.CoordinateSystemTypes.Gpl)
+                return getGisPosition(0, 0, x, y);
+            return getGisPosition(center.X, center.Y, x * 0.01, y * 0.01);
         }
 
         // The element's paths placed by getGisPath: guide lines open, the others closed (a wall's

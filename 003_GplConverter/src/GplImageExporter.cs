@@ -231,20 +231,23 @@ namespace GplConverter
              System.IO.File.WriteAllText(String.Format(@"{0}\{1}.kml", filePath, fileName), content);
          }
 
+         // World file in the coordinates of the vector exports of the same target: the image's top-left
+         // and bottom-right corners (rotated plan coordinates, as drawn) placed as getGisPath places a
+         // plan point, the pixel sizes taken from them.
          private void _saveJgwFile(GplSite site, double ratio, string filePath, string fileName)
          {
-             double position1 = (double)ratio * 0.01;
+             GeoAPI.Geometries.Coordinate centerPoint = getGisCenter(site);
+             double original_left = site.getCenterPos().X - imageWidth * ratio * 0.5;
+             double original_top = site.getCenterPos().Y - imageHeight * ratio * 0.5;
+             Coordinate topLeft = getGisPosition(centerPoint, original_left, -original_top);
+             Coordinate bottomRight = getGisPosition(centerPoint, original_left + imageWidth * ratio, -(original_top + imageHeight * ratio));
+
+             double position1 = (bottomRight.X - topLeft.X) / imageWidth;
              double position2 = (double)0;
              double position3 = (double)0;
-             double position4 = -(double)ratio * 0.01;
-
-
-             GeoAPI.Geometries.Coordinate centerPoint = site.getGeographicCenterPos(TargetCoordSystem, true);
-             double original_left = centerPoint.X + site.getCenterPos().X * 0.01 - imageWidth * ratio * 0.005;
-             double original_top = centerPoint.Y - site.getCenterPos().Y * 0.01 + imageHeight * ratio * 0.005;
-
-             double position5 = original_left;
-             double position6 = original_top;
+             double position4 = (bottomRight.Y - topLeft.Y) / imageHeight;
+             double position5 = topLeft.X;
+             double position6 = topLeft.Y;
 
              String content = string.Format("{0}\n{1}\n{2}\n{3}\n{4}\n{5}\n", position1, position2, position3, position4, position5, position6);
 

@@ -1015,7 +1015,7 @@ namespace GplConverter
             {
                 exporter.TargetCoordSystem = targetCoordinateSystem;
                 exporter.save(site, saveFile.FileName, saveAsZipFile);
-                esriShape.save(saveFile.FileName, targetCoordinateSystem);
+                esriShape.save(saveFile.FileName, site, targetCoordinateSystem);
             }
         }
 

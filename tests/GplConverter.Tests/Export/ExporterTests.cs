@@ -75,5 +75,16 @@ namespace GplConverter.Tests
             Assert.Equal(953901.165 + 50, world[4] + 960 * world[0], 1);
             Assert.Equal(1952032.08 + 25, world[5] + 540 * world[3], 1);
         }
+
+        [Fact]
+        public void ImageWorldFileIsInDegreesForWgs84()
+        {
+            string dir = export(new GplImageExporter(), CoordinateSystem.CoordinateSystemTypes.WGS84);
+            double[] world = File.ReadAllLines(Path.Combine(dir, "Wall.pgw")).Select(double.Parse).ToArray();
+            // The image's middle, 50 m east and 25 m north of the centre in Google Mercator.
+            Assert.Equal(126.97844916, world[4] + 960 * world[0], 7);
+            Assert.Equal(37.56667801, world[5] + 540 * world[3], 7);
+            Assert.True(world[3] < 0);
+        }
     }
 }

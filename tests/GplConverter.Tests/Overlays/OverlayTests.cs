@@ -50,20 +50,28 @@ namespace GplConverter.Tests
         }
 
         [Fact]
-        public void EsriShapeSavesWhatItRead()
+        public void EsriShapeSavesOverlayAboutTheSiteCentre()
         {
             Polygon square = new GeometryFactory().CreatePolygon(new[] {
                 new Coordinate(0, 0), new Coordinate(0, 6000), new Coordinate(10000, 6000), new Coordinate(10000, 0), new Coordinate(0, 0) });
             string shp = tempFile("in.shp", null);
             Shapefile.WriteAllFeatures(new[] { new Feature(square, new AttributesTable { { "Id", 1 } }) }, shp);
+            GplSite site = new GplSite();
+            site.setGeoCenterPos(126.978, 37.5665);
 
             EsriShape esriShape = new EsriShape();
             esriShape.read(shp);
-            string export = Path.Combine(Path.GetDirectoryName(shp), "B100.shp");
-            esriShape.save(export, CoordinateSystem.CoordinateSystemTypes.Gpl);
+            string dir = Path.GetDirectoryName(shp);
+            esriShape.save(Path.Combine(dir, "B100.shp"), site, CoordinateSystem.CoordinateSystemTypes.Gpl);
+            esriShape.save(Path.Combine(dir, "B100utm.shp"), site, CoordinateSystem.CoordinateSystemTypes.UTM_K);
 
-            Geometry saved = Shapefile.ReadAllGeometries(Path.Combine(Path.GetDirectoryName(shp), "B100_overlay.shp")).Single();
-            Assert.Equal(square.Coordinates, saved.Coordinates);
+            Assert.Equal(square.Coordinates, Shapefile.ReadAllGeometries(Path.Combine(dir, "B100_overlay.shp")).Single().Coordinates);
+            // Centimetres to metres from the centre's UTM-K (EPSG:5179) 953901.165 E, 1952032.08 N.
+            Coordinate[] utmK = Shapefile.ReadAllGeometries(Path.Combine(dir, "B100utm_overlay.shp")).Single().Coordinates;
+            Assert.Equal(953901.165, utmK[0].X, 1);
+            Assert.Equal(1952032.08, utmK[0].Y, 1);
+            Assert.Equal(100.0, utmK[2].X - utmK[0].X, 6);
+            Assert.Equal(60.0, utmK[2].Y - utmK[0].Y, 6);
         }
     }
 }
