@@ -706,11 +706,30 @@ namespace ArchiEditLib
         }
 
         /// <summary>
-        /// Dispose only suppresses finalization. It does not unadvise any helper or release the
-        /// connection point, so registered handlers stay connected until each one is removed.
+        /// Unadvises every helper still in the list and releases the connection point under the
+        /// same lock as the add and remove methods, so no handler stays connected; both fields
+        /// return to null as after the last remove. Then it suppresses finalization.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 

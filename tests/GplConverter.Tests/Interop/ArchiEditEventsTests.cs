@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using ArchiEditLib;
 using ComHost;
@@ -61,6 +62,23 @@ namespace GplConverter.Tests.Interop
 
             Assert.Equal(new[] { cookies[1] }, Point.Cookies);
             Assert.Equal(new[] { "second" }, calls);
+        }
+
+        [Fact]
+        public void Dispose_UnadvisesEveryHandlerStillSubscribed()
+        {
+            var provider = new _IArchEditEvents_EventProvider(host);
+            var calls = new List<string>();
+            provider.add_OnAddWindow(id => calls.Add("window"));
+            provider.add_EventSelectedObject(n => calls.Add("selected"));
+
+            // The stand-in's connection point is no COM object, so only the release after the
+            // unadvises throws.
+            Assert.Throws<ArgumentException>(() => provider.Dispose());
+            Point.Raise<_IArchEditEvents>(s => s.OnAddWindow(7));
+
+            Assert.Empty(Point.Cookies);
+            Assert.Empty(calls);
         }
     }
 }
