@@ -402,6 +402,7 @@ namespace GplConverter
         {
             Pen stairPen = new Pen(elementColorList[(int)GplElement.GplElementTypes.Stair]);
             _drawStair(g, offset, scale, rotation, null, stairPen);
+            stairPen.Dispose();
         }
         private void _drawStair(
             Graphics g,

@@ -143,6 +143,7 @@ namespace GplConverter
                 if (File.Exists(zipFilePath))
                     File.Delete(zipFilePath);
                 ZipFile.CreateFromDirectory(exportPath, zipFilePath);
+                Directory.Delete(exportPath, true);
             }
         }
 

@@ -115,6 +115,7 @@ namespace GplConverter
                  _saveImageElement(site, folderName, fileExt, offset2, ratio, rotation, site.FloorGroupList[0], GplElement.GplElementTypes.Elevator);
                  saveExportInfoFile(site, string.Format(@"{0}\{1}_conversioninfo_{2}.txt", folderName, fileName, System.DateTime.Today.ToString("yyyyMMdd")));                                  
              }
+             Directory.Delete(temporaryPath, true);
          }
 
          private void _saveImageElement(GplSite site, string floorPath, string ext, System.Drawing.Point offset, double scale, double rotation, FloorGroup floorGroup, GplElement.GplElementTypes elementType)
@@ -126,68 +127,74 @@ namespace GplConverter
              }
              catch (ArgumentException)
              {
+                 throw;
              }
              Graphics graphics = Graphics.FromImage(bitmap);
-             graphics.Clear(Color.FromArgb(0, Color.White));
-
-             var name = GplElement.gplElementTypeNames[(int)elementType];
-
-
-             foreach (Floor floor in floorGroup.FloorList)
+             try
              {
-                 switch (elementType)
-                 {
-                     case GplElement.GplElementTypes.Column:                    
-                     case GplElement.GplElementTypes.Door:                    
-                     case GplElement.GplElementTypes.Window:                    
-                     case GplElement.GplElementTypes.Facility:                    
-                     case GplElement.GplElementTypes.Escalator:
-                         var shapeList = floorGroup.getShapeList(elementType);
-                         if (shapeList.Count == 0)
-                             return;
-                         floor.drawShape(graphics, site.ElementColorList, offset, scale, rotation, elementType);
-                         break;
-                     case GplElement.GplElementTypes.Space: 
-                         if (floorGroup.getSpaceList().Count() == 0)
-                             return;
-                         floor.drawSpaces(graphics, site.ElementColorList, offset, scale, rotation); 
-                         break;
-                     case GplElement.GplElementTypes.Wall: 
-                         if (floorGroup.getWallList().Count() == 0)
-                             return;
-                         floor.drawWall(graphics, site.ElementColorList, offset, scale, rotation);  
-                         break;
-                     case GplElement.GplElementTypes.Stair: 
-                         if( floorGroup.getStairList().Count() == 0)
-                             return;
-                         floor.drawStair(graphics, site.ElementColorList, offset, scale, rotation);  
-                         break;
-                     case GplElement.GplElementTypes.GuideLine: 
-                         if( floorGroup.getGuideLineList().Count() == 0 )
-                             return;
-                         floor.drawGuideline(graphics, site.ElementColorList, offset, scale, rotation);  
-                         break;
-                     case GplElement.GplElementTypes.Elevator:
-                         if (site.getElevatorsInFloor(floor).Count == 0)
-                             return;
-                         site.drawElevator(graphics, site.ElementColorList, offset, scale, rotation, floor); 
-                         break;     
-                     default: return;
-                 }
-             }
+                 graphics.Clear(Color.FromArgb(0, Color.White));
 
-             ImageCodecInfo myImageCodecInfo = GetEncoderInfo("image/png");
-             System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
-             EncoderParameters myEncoderParameters = new EncoderParameters(1);
-             EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, 75L);
-             myEncoderParameters.Param[0] = myEncoderParameter;
-             bitmap.Save(String.Format(@"{0}/{1}{2}", floorPath, name, ext), myImageCodecInfo, myEncoderParameters);
+                 var name = GplElement.gplElementTypeNames[(int)elementType];
+
+
+                 foreach (Floor floor in floorGroup.FloorList)
+                 {
+                     switch (elementType)
+                     {
+                         case GplElement.GplElementTypes.Column:                    
+                         case GplElement.GplElementTypes.Door:                    
+                         case GplElement.GplElementTypes.Window:                    
+                         case GplElement.GplElementTypes.Facility:                    
+                         case GplElement.GplElementTypes.Escalator:
+                             var shapeList = floorGroup.getShapeList(elementType);
+                             if (shapeList.Count == 0)
+                                 return;
+                             floor.drawShape(graphics, site.ElementColorList, offset, scale, rotation, elementType);
+                             break;
+                         case GplElement.GplElementTypes.Space: 
+                             if (floorGroup.getSpaceList().Count() == 0)
+                                 return;
+                             floor.drawSpaces(graphics, site.ElementColorList, offset, scale, rotation); 
+                             break;
+                         case GplElement.GplElementTypes.Wall: 
+                             if (floorGroup.getWallList().Count() == 0)
+                                 return;
+                             floor.drawWall(graphics, site.ElementColorList, offset, scale, rotation);  
+                             break;
+                         case GplElement.GplElementTypes.Stair: 
+                             if( floorGroup.getStairList().Count() == 0)
+                                 return;
+                             floor.drawStair(graphics, site.ElementColorList, offset, scale, rotation);  
+                             break;
+                         case GplElement.GplElementTypes.GuideLine: 
+                             if( floorGroup.getGuideLineList().Count() == 0 )
+                                 return;
+                             floor.drawGuideline(graphics, site.ElementColorList, offset, scale, rotation);  
+                             break;
+                         case GplElement.GplElementTypes.Elevator:
+                             if (floorGroup.FloorList.All(f => site.getElevatorsInFloor(f).Count == 0))
+                                 return;
+                             site.drawElevator(graphics, site.ElementColorList, offset, scale, rotation, floor); 
+                             break;     
+                         default: return;
+                     }
+                 }
+
+                 ImageCodecInfo myImageCodecInfo = GetEncoderInfo("image/png");
+                 System.Drawing.Imaging.Encoder myEncoder = System.Drawing.Imaging.Encoder.Quality;
+                 EncoderParameters myEncoderParameters = new EncoderParameters(1);
+                 EncoderParameter myEncoderParameter = new EncoderParameter(myEncoder, 75L);
+                 myEncoderParameters.Param[0] = myEncoderParameter;
+                 bitmap.Save(String.Format(@"{0}/{1}{2}", floorPath, name, ext), myImageCodecInfo, myEncoderParameters);
 
              
-             _saveJgwFile(site, scale, floorPath, name);
-
-             graphics.Dispose();
-             bitmap.Dispose();
+                 _saveJgwFile(site, scale, floorPath, name);
+             }
+             finally
+             {
+                 graphics.Dispose();
+                 bitmap.Dispose();
+             }
          }
 
          protected void _saveKmlFile(GplSite site, double ratio, string filePath, string fileName)
@@ -285,6 +292,10 @@ namespace GplConverter
              String floorPath = Path.GetDirectoryName(floorFileName);
              string fileName = Path.GetFileNameWithoutExtension(floorFileName);
              _saveJgwFile(site, ratio, floorPath, fileName);
+
+             pen.Dispose();
+             graphics.Dispose();
+             bitmap.Dispose();
          }
 
          private static ImageCodecInfo GetEncoderInfo(String mimeType)

@@ -103,7 +103,7 @@ namespace GplConverter
 			return re.Contains(pick);
 		}
 
-		public string ToString()
+		public override string ToString()
 		{
 			return string.Format("{0},{1},{2}", x, -z, name);
 		}

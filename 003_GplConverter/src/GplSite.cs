@@ -370,9 +370,14 @@ namespace GplConverter
             FloorGroup firstFloorGroup = floorGroupListToAdd[0];
             int referencePos = floorGroupList.FindIndex(
                 delegate(FloorGroup x) { return (x == firstFloorGroup); });
+            if (referencePos < 0)
+                return false;
 
             foreach (FloorGroup floorGroup in floorGroupListToAdd)
             {
+                int pos = floorGroupList.IndexOf(floorGroup);
+                if (pos >= 0 && pos < referencePos)
+                    referencePos--;
                 floorGroupList.Remove(floorGroup);
                 newFloorGroup.FloorList.AddRange(floorGroup.FloorList);
             }

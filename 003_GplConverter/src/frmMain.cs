@@ -406,7 +406,7 @@ namespace GplConverter
         /// Collects the checked floor groups in menu order; menu index i is the same as
         /// FloorGroupList index i because the menu was built from that list. The first checked
         /// group's name is proposed as the new name. With nothing checked, only a message is shown
-        /// and the site is left unchanged.
+        /// and the site is left unchanged; so it is when the name box is cancelled (empty name).
         /// </summary>
         private void _processGroup()
         {
@@ -438,6 +438,8 @@ namespace GplConverter
                 GplConverter.Properties.Resources.GroupNameInputBoxPrompt, 
                 GplConverter.Properties.Resources.GroupNameInputBoxText, 
                 newGroupName, -1, -1);
+            if (newGroupName.Length == 0)
+                return;
 
             site.group(floorGroupList, newGroupName);
 
@@ -1103,6 +1105,7 @@ namespace GplConverter
 
                 this.Invalidate();
             }
+            elementColor.Dispose();
         }
 
         /// <summary>
@@ -1270,12 +1273,14 @@ namespace GplConverter
                 saveAsZipFile = pref.SaveAsZipFile;
                 saveIniFile();
             }
+            pref.Dispose();
         }
 
         private void infoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmAbout dlg = new frmAbout();
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void fullExtentToolStripMenuItem_Click(object sender, EventArgs e)

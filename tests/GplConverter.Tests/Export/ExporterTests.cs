@@ -86,5 +86,17 @@ namespace GplConverter.Tests
             Assert.Equal(37.56667801, world[5] + 540 * world[3], 7);
             Assert.True(world[3] < 0);
         }
+
+        [Fact]
+        public void ImageOfAGroupHoldsTheElevatorsOfItsLaterFloors()
+        {
+            GplSite site = GplConverter.Tests.Plan.PlanTests.OpenPlan(GplConverter.Tests.Plan.PlanTests.PlanText);
+            site.group(site.FloorGroupList.ToList(), "G");
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            new GplImageExporter().save(site, Path.Combine(dir, "plan"), false);
+            // Only the group's second floor has an elevator.
+            Assert.True(File.Exists(Path.Combine(dir, "G_0", "Elevator.png")));
+        }
     }
 }

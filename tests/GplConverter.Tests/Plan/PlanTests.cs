@@ -106,5 +106,42 @@ namespace GplConverter.Tests.Plan
             Assert.Equal(126.978, back.X, 6);
             Assert.Equal(37.5665, back.Y, 6);
         }
+
+        [Fact]
+        public void GroupPutsTheNewGroupWhereTheFirstWasAndACancelledNameGroupsNothing()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "plan_" + Guid.NewGuid().ToString("N") + ".gpl");
+            File.WriteAllText(file, PlanText.Replace("\n", "\r\n"));
+            using (frmMain form = new frmMain())
+            {
+                typeof(frmMain).GetMethod("openGplFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { file });
+                typeof(frmMain).GetMethod("createFloorSelectionMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                GplSite opened = (GplSite)typeof(frmMain).GetField("site", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var floors = (System.Windows.Forms.ToolStripMenuItem)typeof(frmMain).GetField("floorToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                ((System.Windows.Forms.ToolStripMenuItem)floors.DropDownItems[0]).Checked = true;
+                ((System.Windows.Forms.ToolStripMenuItem)floors.DropDownItems[1]).Checked = true;
+                // Cancels the group name box as soon as it is shown.
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (System.Windows.Forms.Form box in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != form).ToList())
+                        box.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                };
+                timer.Start();
+                typeof(frmMain).GetMethod("_processGroup", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                timer.Dispose();
+                Assert.Equal(new[] { "1F", "2F" }, opened.FloorGroupList.Select(g => g.Name));
+            }
+            File.Delete(file);
+
+            GplSite site = new GplSite();
+            FloorGroup[] groups = "ABCD".Select(c => new FloorGroup { Name = c.ToString() }).ToArray();
+            site.FloorGroupList.AddRange(groups);
+            Assert.True(site.group(new System.Collections.Generic.List<FloorGroup> { groups[2], groups[0] }, "G"));
+            Assert.Equal(new[] { "B", "G", "D" }, site.FloorGroupList.Select(g => g.Name));
+
+            Assert.False(site.group(new System.Collections.Generic.List<FloorGroup> { groups[0], groups[1] }, "H"));
+            Assert.Equal(new[] { "B", "G", "D" }, site.FloorGroupList.Select(g => g.Name));
+        }
     }
 }
