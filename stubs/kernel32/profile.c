@@ -1,6 +1,6 @@
 /*
  * Stand-in for kernel32's INI-file profile calls, for Mono on Linux where kernel32 does not exist.
- * Built by 003_GplConverter's project into libkernel32.so beside GplConverter.exe, where Mono
+ * Built by GplConverter's project into libkernel32.so beside GplConverter.exe, where Mono
  * resolves [DllImport("kernel32")]. Only the two functions frmMain calls: they really read and
  * write "key=value" lines inside "[section]" blocks of a text file (names compared without case).
  */
