@@ -136,15 +136,15 @@ namespace GplConverter
             string[] shapeBlocks = parser.getBlocks("GPL_SHAPE", data);
             if (shapeBlocks != null)
             {
-                GplShapeElementFactory shapeFatoty = new GplShapeElementFactory();
+                GplShapeElementFactory shapeFactory = new GplShapeElementFactory();
                 foreach (string shapeBlock in shapeBlocks)
                 {
                     string[] shapeElementData = parser.getShapeElementData(shapeBlock);
                     if (shapeElementData != null)
                     {
-                        foreach (string data1 in shapeElementData)
+                        foreach (string elementData in shapeElementData)
                         {
-                            GplShape shape = shapeFatoty.createElement(data1) as GplShape;
+                            GplShape shape = shapeFactory.createElement(elementData) as GplShape;
                             addShape(shape);
                         }
                     }
@@ -155,7 +155,6 @@ namespace GplConverter
         {
            
             string[] spaceBlocks = parser.getBlocks("GPL_SPACE", data);
-            int count = 0;
             if (spaceBlocks != null)
             {
                 GplSpaceElementFactory spaceFactory = new GplSpaceElementFactory();
@@ -164,11 +163,10 @@ namespace GplConverter
                     string[] spaceElementData = parser.getSpaceElementData(spaceBlock);
                     if (spaceElementData != null)
                     {
-                        foreach (string data1 in spaceElementData)
+                        foreach (string elementData in spaceElementData)
                         {
-                            GplSpace space = spaceFactory.createElement(data1) as GplSpace;
+                            GplSpace space = spaceFactory.createElement(elementData) as GplSpace;
                             addSpace(space);
-                            count++;
                         }
                     }
                 }
@@ -374,9 +372,9 @@ namespace GplConverter
             {
                 if (filter != null)
                 {
-                    foreach (GplElement.GplElementTypes element2 in filter)
+                    foreach (GplElement.GplElementTypes filterType in filter)
                     {
-                        if (element2 == element.GplElementType)
+                        if (filterType == element.GplElementType)
                         {
                             Pen pen = penMap[element.GplElementType];
                             element.draw(g, pen, null, offset, scale, rotation);
@@ -417,9 +415,9 @@ namespace GplConverter
             {
                 if (filter != null)
                 {
-                    foreach (GplElement.GplElementTypes element2 in filter)
+                    foreach (GplElement.GplElementTypes filterType in filter)
                     {
-                        if (element2 == element.GplElementType)
+                        if (filterType == element.GplElementType)
                         {
                             element.draw(g, stairPen, null, offset, scale, rotation);
                             break;
@@ -457,9 +455,9 @@ namespace GplConverter
             {
                 if (filter != null)
                 {
-                    foreach (GplElement.GplElementTypes element2 in filter)
+                    foreach (GplElement.GplElementTypes filterType in filter)
                     {
-                        if (element2 == element.GplElementType)
+                        if (filterType == element.GplElementType)
                         {
                             element.draw(g, guideLinePen, null, offset, scale, rotation);
                             break;
@@ -497,9 +495,9 @@ namespace GplConverter
             {
                 if (filter != null)
                 {
-                    foreach (GplElement.GplElementTypes element2 in filter)
+                    foreach (GplElement.GplElementTypes filterType in filter)
                     {
-                        if (element2 == element.GplElementType)
+                        if (filterType == element.GplElementType)
                         {
                             element.draw(g, wallPen, null, offset, scale, rotation);
                             break;
@@ -539,9 +537,9 @@ namespace GplConverter
                 
                 if (filter != null)
                 {
-                    foreach (GplElement.GplElementTypes element2 in filter)
+                    foreach (GplElement.GplElementTypes filterType in filter)
                     {
-                        if (element2 == element.GplElementType)
+                        if (filterType == element.GplElementType)
                         {
                             element.draw(g, pen, brush, offset, scale, rotation);
                             break;

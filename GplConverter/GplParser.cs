@@ -55,22 +55,22 @@ namespace GplConverter
 		public string[] getShapeElementData(string shapeBlock)
 		{
 			shapeBlock += "\n@";
-			Regex spaceRegxp = new Regex(@"GPLSHAPE_\d*:(.*?)@", RegexOptions.Singleline);
-			var matches = spaceRegxp.Matches(shapeBlock);
+			Regex shapeRegxp = new Regex(@"GPLSHAPE_\d*:(.*?)@", RegexOptions.Singleline);
+			var matches = shapeRegxp.Matches(shapeBlock);
 			if (matches.Count == 0)
 			{
 				return null;
 			}
 
-			string[] spaceStrings = new string[matches.Count];
+			string[] shapeStrings = new string[matches.Count];
 			int i = 0;
 			foreach (Match m in matches)
 			{
-				spaceStrings[i] = m.Groups[1].Value;
+				shapeStrings[i] = m.Groups[1].Value;
 				i++;
 			}
 
-			return spaceStrings;
+			return shapeStrings;
 		}
 
 
@@ -432,18 +432,18 @@ namespace GplConverter
 		{
 			List<GplPlan> list = new List<GplPlan>();
 			char[] splitOption = { '\n' };
-			var array = planBlock.Split(splitOption, StringSplitOptions.RemoveEmptyEntries);
+			var lines = planBlock.Split(splitOption, StringSplitOptions.RemoveEmptyEntries);
 
-			if (array.Length % 6 != 0) return null;
+			if (lines.Length % 6 != 0) return null;
 
-			for (int i = 0; i < array.Length; i += 6)
+			for (int i = 0; i < lines.Length; i += 6)
 			{
 				GplPlan plan = new GplPlan();
-				plan.Id = array[i + 1].Split(':')[1];
-				plan.PlanNumber = Int32.Parse(array[i + 2].Split(':')[1]);
-				plan.PlanHeight = Double.Parse(array[i + 3].Split(':')[1]);
-				plan.PlanElevation = Double.Parse(array[i + 4].Split(':')[1]);
-				plan.Name = array[i + 5].Split(':')[1];
+				plan.Id = lines[i + 1].Split(':')[1];
+				plan.PlanNumber = Int32.Parse(lines[i + 2].Split(':')[1]);
+				plan.PlanHeight = Double.Parse(lines[i + 3].Split(':')[1]);
+				plan.PlanElevation = Double.Parse(lines[i + 4].Split(':')[1]);
+				plan.Name = lines[i + 5].Split(':')[1];
 				list.Add(plan);
 			}
 
