@@ -209,19 +209,19 @@ namespace GplConverter
         /// </summary>
         private void _addLayerSubMenu(int i)
         {
-            ToolStripMenuItem floorItem = new ToolStripMenuItem();
+            ToolStripMenuItem layerItem = new ToolStripMenuItem();
             if (-1 == i)
             {
-                floorItem.Text = "All";
-                floorItem.Name = i.ToString();
+                layerItem.Text = "All";
+                layerItem.Name = i.ToString();
             }
             else
             {
-                floorItem.Text = GplElement.gplElementTypeNames[i];
-                floorItem.Name = GplElement.gplElementTypeNames[i];
+                layerItem.Text = GplElement.gplElementTypeNames[i];
+                layerItem.Name = GplElement.gplElementTypeNames[i];
             }
-            floorItem.Click += new System.EventHandler(this.LayerMenuClickHandler);
-            layerToolStripMenuItem.DropDownItems.Add(floorItem);
+            layerItem.Click += new System.EventHandler(this.LayerMenuClickHandler);
+            layerToolStripMenuItem.DropDownItems.Add(layerItem);
         }
 
         /// <summary>
@@ -329,9 +329,9 @@ namespace GplConverter
             selectedMenu.Checked = !selectedMenu.Checked;
             
 
-            int allFloorItemIndex = layerToolStripMenuItem.DropDownItems.Count - 1;
+            int allLayerItemIndex = layerToolStripMenuItem.DropDownItems.Count - 1;
 
-            ToolStripMenuItem allItem = (ToolStripMenuItem)layerToolStripMenuItem.DropDownItems[allFloorItemIndex];
+            ToolStripMenuItem allItem = (ToolStripMenuItem)layerToolStripMenuItem.DropDownItems[allLayerItemIndex];
 
             if (selectedMenu != allItem && selectedMenu.Checked == true)
             {
@@ -357,11 +357,11 @@ namespace GplConverter
             ToolStripMenuItem selectedMenu = (ToolStripMenuItem)sender;
             selectedMenu.Checked = !selectedMenu.Checked;
 
-            int allFloorItemIndex = floorToolStripMenuItem.DropDownItems.Count-1;
+            int lastItemIndex = floorToolStripMenuItem.DropDownItems.Count-1;
 
-            ToolStripMenuItem allItem = (ToolStripMenuItem)floorToolStripMenuItem.DropDownItems[allFloorItemIndex-3];
-            ToolStripMenuItem groupItem = (ToolStripMenuItem)floorToolStripMenuItem.DropDownItems[allFloorItemIndex - 1];
-            ToolStripMenuItem ungroupItem = (ToolStripMenuItem)floorToolStripMenuItem.DropDownItems[allFloorItemIndex];
+            ToolStripMenuItem allItem = (ToolStripMenuItem)floorToolStripMenuItem.DropDownItems[lastItemIndex-3];
+            ToolStripMenuItem groupItem = (ToolStripMenuItem)floorToolStripMenuItem.DropDownItems[lastItemIndex - 1];
+            ToolStripMenuItem ungroupItem = (ToolStripMenuItem)floorToolStripMenuItem.DropDownItems[lastItemIndex];
 
             if (selectedMenu != allItem && selectedMenu != groupItem && selectedMenu != ungroupItem 
                 && selectedMenu.Checked==true)
@@ -456,11 +456,11 @@ namespace GplConverter
             int i = 0;
             foreach (var item in layerToolStripMenuItem.DropDownItems)
             {
-                ToolStripMenuItem floorItem = (ToolStripMenuItem)item;
+                ToolStripMenuItem layerItem = (ToolStripMenuItem)item;
 
                 if (i == layerToolStripMenuItem.DropDownItems.Count - 1)
                 {
-                    if (floorItem.Checked)
+                    if (layerItem.Checked)
                     {
                         for (int j = 0; j < elementVisiblity.Length; j++)
                         {
@@ -470,7 +470,7 @@ namespace GplConverter
                 }
                 else
                 {
-                    if (floorItem.Checked)
+                    if (layerItem.Checked)
                     {
                         elementVisiblity[i] = true;
                     }
@@ -576,8 +576,8 @@ namespace GplConverter
             double centerX = 0;
             double centerY = 0;
 
-            parser.getCenterPos(fileString, ref centerY, ref centerX);
-            site.setGeoCenterPos(centerY, centerX);
+            parser.getCenterPos(fileString, ref centerX, ref centerY);
+            site.setGeoCenterPos(centerX, centerY);
             
 
             double azimuth = parser.getAzimuth(fileString);
@@ -638,14 +638,12 @@ namespace GplConverter
         /// </summary>
         private double _getScreenFitScale()
         {
-            Rectangle sbmRect = site.getBound(site.getRotation());
+            Rectangle siteRect = site.getBound(site.getRotation());
 
-            double xScale = (double)(sbmRect.Width)/(double)(this.ClientRectangle.Width);
-            double yScale = (double)(sbmRect.Height)/(double)(this.ClientRectangle.Height);
+            double xScale = (double)siteRect.Width/this.ClientRectangle.Width;
+            double yScale = (double)siteRect.Height/this.ClientRectangle.Height;
 
-            double scale = Math.Max(xScale, yScale);
-
-            return scale;
+            return Math.Max(xScale, yScale);
         }
 
         private void frmMain_Paint(object sender, PaintEventArgs e)
@@ -717,8 +715,8 @@ namespace GplConverter
                 GplUtil.drawPathsPolygon(sbmOutline, g, linePen, null, screenOffset, planScale, site.getRotation());
             }
 
-            Brush shapeeBrush = new SolidBrush(Color.Green);
-            esriShape.draw(g, linePen, shapeeBrush, screenOffset, planScale);
+            Brush shapeBrush = new SolidBrush(Color.Green);
+            esriShape.draw(g, linePen, shapeBrush, screenOffset, planScale);
 
             // The same option controls both the axis lines and the clickable centre square.
             if (showCenterLine)
@@ -732,7 +730,7 @@ namespace GplConverter
 
             linePen.Dispose();
             blueBrush.Dispose();
-            shapeeBrush.Dispose();
+            shapeBrush.Dispose();
         }
 
         /// <summary>
@@ -774,9 +772,6 @@ namespace GplConverter
             Brush redBrush = new SolidBrush(Color.Red);
             Pen blackPen = new Pen(Color.Black);
 
-            Point centerPoint = GplUtil.getScreenPoint(new IntPoint(0, 0),
-               offset, planScale, site.getRotation());
-
             Rectangle rect = getCenterPosRect(offset);
 
             g.FillRectangle(redBrush, rect);
@@ -799,13 +794,13 @@ namespace GplConverter
             // Dash and gap lengths are in units of the pen width, so 5,2,15,2 alternates short and
             // long dashes.
             float[] pattern = { 5, 2, 15, 2 };
-            Pen bluePen = new Pen(Color.Green, 3.0f);
-            bluePen.DashPattern = pattern;
+            Pen centerLinePen = new Pen(Color.Green, 3.0f);
+            centerLinePen.DashPattern = pattern;
 
-            g.DrawLine(bluePen, upPoint, downPoint);
-            g.DrawLine(bluePen, leftPoint, rightPoint);
+            g.DrawLine(centerLinePen, upPoint, downPoint);
+            g.DrawLine(centerLinePen, leftPoint, rightPoint);
 
-            bluePen.Dispose();
+            centerLinePen.Dispose();
 
         }
 
@@ -1054,8 +1049,7 @@ namespace GplConverter
         /// <summary>
         /// Shows the current WGS84 centre and the rotation in degrees, and applies both only on OK.
         /// Rotation is stored in radians. Example: π/2 is shown as 90, and 90 entered is stored as
-        /// π/2. The argument order changes between calls: getWgs84CenterPos takes (longitude,
-        /// latitude), while the locals given getCoordination and setGeoCenterPos are named (latitude, longitude).
+        /// π/2. getWgs84CenterPos, getCoordination and setGeoCenterPos all take (longitude, latitude).
         /// </summary>
         private void changeCoordinateToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1074,12 +1068,12 @@ namespace GplConverter
             if (dlgInfo.ShowDialog() == DialogResult.OK)
             {
                 site.setRotation(dlgInfo.getRotation()/180*Math.PI);
-                double longitude2 = 0;
-                double latitude2 = 0;
+                double newLongitude = 0;
+                double newLatitude = 0;
 
-                dlgInfo.getCoordination(ref latitude2, ref longitude2);
+                dlgInfo.getCoordination(ref newLongitude, ref newLatitude);
 
-                site.setGeoCenterPos(latitude2, longitude2);
+                site.setGeoCenterPos(newLongitude, newLatitude);
                 
                 this.Invalidate();
             }
@@ -1166,8 +1160,8 @@ namespace GplConverter
 
         private void frmMain_MouseClick(object sender, MouseEventArgs e)
         {
-            Rectangle siteRect = this.ClientRectangle;
-            Point offset = new Point(siteRect.Width / 2, this.ClientRectangle.Height / 2);
+            Rectangle clientRect = this.ClientRectangle;
+            Point offset = new Point(clientRect.Width / 2, this.ClientRectangle.Height / 2);
             // Repeats the Paint offset formula using the centerPos from the last paint, so
             // hit-tests line up with what is on screen.
             Point screenOffset = new Point((int)((offset.X * planScale) - centerPos.X + panningPos.X * planScale),
@@ -1185,11 +1179,11 @@ namespace GplConverter
                     double longitude = 0;
                     site.getWgs84CenterPos(ref longitude, ref latitude);
 
-                    Coordinate centerPoint = site.getGeographicCenterPos(CoordinateSystem.CoordinateSystemTypes.GoogleMercator, true);
-                    Coordinate centerPoint2 = GplUtil.convertGeoCoordSystem(longitude, latitude, CoordinateSystem.CoordinateSystemTypes.WGS84, CoordinateSystem.CoordinateSystemTypes.UTM_K);
+                    Coordinate googleCenter = site.getGeographicCenterPos(CoordinateSystem.CoordinateSystemTypes.GoogleMercator, true);
+                    Coordinate utmKCenter = GplUtil.convertGeoCoordSystem(longitude, latitude, CoordinateSystem.CoordinateSystemTypes.WGS84, CoordinateSystem.CoordinateSystemTypes.UTM_K);
 
                     string displayMessage = string.Format("Latitude:{0}\nLongitude:{1}\nGoogle:{2},{3}\nUTM_K:{4},{5}",
-                        latitude, longitude, centerPoint.X, centerPoint.Y, centerPoint2.X, centerPoint2.Y);
+                        latitude, longitude, googleCenter.X, googleCenter.Y, utmKCenter.X, utmKCenter.Y);
 
                     MessageBox.Show(displayMessage);
                     Clipboard.SetText(displayMessage);
@@ -1216,14 +1210,13 @@ namespace GplConverter
                 if (poi.BuildingId == buildingNumber)
                 {
                     GplGkXml.FloorInfo floorInfo = gkXml.getFloorInfo(poi.FloorId);
-                    Point screenOffset = offset;
 
                     bool pickReady = false;
                     if (floorInfo != null)
                     {
                         if (floorInfo.LongName == poi.FloorId)
                         {
-                            if (poi.pick(mousePos, screenOffset, planScale, site.getRotation()))
+                            if (poi.pick(mousePos, offset, planScale, site.getRotation()))
                             {
                                 pickReady = true;
                             }
@@ -1231,7 +1224,7 @@ namespace GplConverter
                     }
                     else
                     {
-                        if (poi.pick(mousePos, screenOffset, planScale, site.getRotation()))
+                        if (poi.pick(mousePos, offset, planScale, site.getRotation()))
                         {
                             pickReady = true;
                         }
