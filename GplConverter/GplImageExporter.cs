@@ -19,7 +19,7 @@ namespace GplConverter
              if (site.FloorGroupList.Count() == 0)
                  return;
 
-             //1. calculate site's center point and bound.
+             // calculate site's center point and bound.
              System.Drawing.Point sitePos = site.getCenterPos();
              Rectangle rect = site.getBound(site.getRotation());
 
@@ -29,20 +29,14 @@ namespace GplConverter
 
              for (int i = 0; i < bounds.Length; i += 2)
              {
-                 double y_ = bounds[i + 1];
-                 double x_ = bounds[i];
+                 double x_ = bounds[i + 1];
+                 double y_ = bounds[i];
 
-                 double x = y_ * Math.Cos(rotation) - x_ * Math.Sin(rotation);
-                 double y = x_ * Math.Cos(rotation) + y_ * Math.Sin(rotation);
+                 double x = x_ * Math.Cos(rotation) - y_ * Math.Sin(rotation);
+                 double y = y_ * Math.Cos(rotation) + x_ * Math.Sin(rotation);
                  afterRotateCoords[i] = y;
                  afterRotateCoords[i + 1] = x;
              }
-
-             //2. calculate image's center position in site's coord system using rotation.
-             double a_x = sitePos.X * Math.Cos(rotation) - sitePos.Y * Math.Sin(rotation);
-             double a_y = sitePos.Y * Math.Cos(rotation) + sitePos.X * Math.Sin(rotation);
-             System.Drawing.Point center = new System.Drawing.Point((int)a_x, (int)a_y);
-
 
              double targetLeft = double.MaxValue;
              double targetRight = double.MinValue;
@@ -56,17 +50,17 @@ namespace GplConverter
                  targetBottom = Math.Max(afterRotateCoords[i], targetBottom);
              }
 
-             Rectangle rectfor4Target = new Rectangle((int)targetLeft, (int)targetTop, (int)(targetRight - targetLeft), (int)(targetBottom - targetTop));
+             Rectangle targetRect = new Rectangle((int)targetLeft, (int)targetTop, (int)(targetRight - targetLeft), (int)(targetBottom - targetTop));
 
-             int wid = rectfor4Target.Width;
-             int hei = rectfor4Target.Height;
+             int wid = targetRect.Width;
+             int hei = targetRect.Height;
 
-             double ratioWidth = (double)(wid) / (double)(imageWidth);
-             double ratioHeight = (double)(hei) / (double)(imageHeight);
+             double ratioWidth = (double)wid / imageWidth;
+             double ratioHeight = (double)hei / imageHeight;
              double ratio = Math.Max(ratioWidth, ratioHeight);
 
-             System.Drawing.Point offset = new System.Drawing.Point((int)(imageWidth /2) , (int)(imageHeight/2));
-             System.Drawing.Point offset2 = new System.Drawing.Point((int)(offset.X * ratio - sitePos.X), (int)(offset.Y * ratio - sitePos.Y));
+             System.Drawing.Point offset = new System.Drawing.Point(imageWidth /2 , imageHeight/2);
+             System.Drawing.Point imageOffset = new System.Drawing.Point((int)(offset.X * ratio - sitePos.X), (int)(offset.Y * ratio - sitePos.Y));
 
              string folderName = Path.GetDirectoryName(fullFileName);
              string fileExt = ".png";
@@ -86,24 +80,24 @@ namespace GplConverter
 
                  if (!Directory.Exists(floorPath))
                      Directory.CreateDirectory(floorPath);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Window);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Door);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Column);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Facility);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Space);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Wall);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Stair);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Escalator);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.GuideLine);
-                 _saveImageElement(site, floorPath, fileExt, offset2, ratio, rotation, floorGroup, GplElement.GplElementTypes.Elevator);
-                 _createFloorImageData(site, offset2, ratio, rotation, String.Format(@"{0}/{1}_{2}{3}", floorPath, fileName, floorGroup.Name, fileExt), floorGroup);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Window);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Door);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Column);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Facility);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Space);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Wall);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Stair);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Escalator);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.GuideLine);
+                 _saveImageElement(site, floorPath, fileExt, imageOffset, ratio, rotation, floorGroup, GplElement.GplElementTypes.Elevator);
+                 _createFloorImageData(site, imageOffset, ratio, rotation, String.Format(@"{0}/{1}_{2}{3}", floorPath, fileName, floorGroup.Name, fileExt), floorGroup);
 
                  cnt++;
              }
 
              if (createZip == true)
              {
-                 _saveImageElement(site, temporaryPath, fileExt, offset2, ratio, rotation, site.FloorGroupList[0], GplElement.GplElementTypes.Elevator);
+                 _saveImageElement(site, temporaryPath, fileExt, imageOffset, ratio, rotation, site.FloorGroupList[0], GplElement.GplElementTypes.Elevator);
                  saveExportInfoFile(site, string.Format(@"{0}\{1}_conversioninfo_{2}.txt", temporaryPath, fileName, System.DateTime.Today.ToString("yyyyMMdd")));
                  string zipFilePath = String.Format(@"{0}\{1}_image_{2}.zip", folderName, fileName, System.DateTime.Today.ToString("yyyyMMdd"));
                  if (File.Exists(zipFilePath))
@@ -112,7 +106,7 @@ namespace GplConverter
              }
              else
              {
-                 _saveImageElement(site, folderName, fileExt, offset2, ratio, rotation, site.FloorGroupList[0], GplElement.GplElementTypes.Elevator);
+                 _saveImageElement(site, folderName, fileExt, imageOffset, ratio, rotation, site.FloorGroupList[0], GplElement.GplElementTypes.Elevator);
                  saveExportInfoFile(site, string.Format(@"{0}\{1}_conversioninfo_{2}.txt", folderName, fileName, System.DateTime.Today.ToString("yyyyMMdd")));                                  
              }
              Directory.Delete(temporaryPath, true);
@@ -120,15 +114,7 @@ namespace GplConverter
 
          private void _saveImageElement(GplSite site, string floorPath, string ext, System.Drawing.Point offset, double scale, double rotation, FloorGroup floorGroup, GplElement.GplElementTypes elementType)
          {
-             Bitmap bitmap = null;
-             try
-             {
-                 bitmap = new Bitmap(imageWidth, imageHeight);
-             }
-             catch (ArgumentException)
-             {
-                 throw;
-             }
+             Bitmap bitmap = new Bitmap(imageWidth, imageHeight);
              Graphics graphics = Graphics.FromImage(bitmap);
              try
              {
@@ -188,7 +174,7 @@ namespace GplConverter
                  bitmap.Save(String.Format(@"{0}/{1}{2}", floorPath, name, ext), myImageCodecInfo, myEncoderParameters);
 
              
-                 _saveJgwFile(site, scale, floorPath, name);
+                 _savePgwFile(site, scale, floorPath, name);
              }
              finally
              {
@@ -241,7 +227,7 @@ namespace GplConverter
          // World file in the coordinates of the vector exports of the same target: the image's top-left
          // and bottom-right corners (rotated plan coordinates, as drawn) placed as getGisPath places a
          // plan point, the pixel sizes taken from them.
-         private void _saveJgwFile(GplSite site, double ratio, string filePath, string fileName)
+         private void _savePgwFile(GplSite site, double ratio, string filePath, string fileName)
          {
              GeoAPI.Geometries.Coordinate centerPoint = getGisCenter(site);
              double original_left = site.getCenterPos().X - imageWidth * ratio * 0.5;
@@ -249,14 +235,14 @@ namespace GplConverter
              Coordinate topLeft = getGisPosition(centerPoint, original_left, -original_top);
              Coordinate bottomRight = getGisPosition(centerPoint, original_left + imageWidth * ratio, -(original_top + imageHeight * ratio));
 
-             double position1 = (bottomRight.X - topLeft.X) / imageWidth;
-             double position2 = (double)0;
-             double position3 = (double)0;
-             double position4 = (bottomRight.Y - topLeft.Y) / imageHeight;
-             double position5 = topLeft.X;
-             double position6 = topLeft.Y;
+             double pixelWidth = (bottomRight.X - topLeft.X) / imageWidth;
+             double rotationTermY = 0;
+             double rotationTermX = 0;
+             double pixelHeight = (bottomRight.Y - topLeft.Y) / imageHeight;
+             double topLeftX = topLeft.X;
+             double topLeftY = topLeft.Y;
 
-             String content = string.Format("{0}\n{1}\n{2}\n{3}\n{4}\n{5}\n", position1, position2, position3, position4, position5, position6);
+             String content = string.Format("{0}\n{1}\n{2}\n{3}\n{4}\n{5}\n", pixelWidth, rotationTermY, rotationTermX, pixelHeight, topLeftX, topLeftY);
 
              System.IO.File.WriteAllText(String.Format(@"{0}\{1}.pgw", filePath, fileName), content);
          }
@@ -267,8 +253,6 @@ namespace GplConverter
              Graphics graphics = Graphics.FromImage(bitmap);
              graphics.Clear(Color.FromArgb(0, Color.White));
 
-             Pen pen = new Pen(Color.Black);
-             
              foreach (Floor floor in floorGroup.FloorList)
              {
                  GplElement.GplElementTypes[] types = 
@@ -288,12 +272,11 @@ namespace GplConverter
              myEncoderParameters.Param[0] = myEncoderParameter;
              bitmap.Save(floorFileName, myImageCodecInfo, myEncoderParameters);
 
-             /////// jgw
+             /////// pgw
              String floorPath = Path.GetDirectoryName(floorFileName);
              string fileName = Path.GetFileNameWithoutExtension(floorFileName);
-             _saveJgwFile(site, ratio, floorPath, fileName);
+             _savePgwFile(site, ratio, floorPath, fileName);
 
-             pen.Dispose();
              graphics.Dispose();
              bitmap.Dispose();
          }
