@@ -6,8 +6,7 @@ namespace GplConverter
         // 生成メソッド
         public GplElement createElement(string body)
         {
-            GplElement gplElement = createElement_(body);
-            return gplElement;
+            return createElement_(body);
         }
 
         protected abstract GplElement createElement_(string body);

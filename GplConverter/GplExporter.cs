@@ -48,8 +48,7 @@ namespace GplConverter
             double longitude = 0;
             site.getWgs84CenterPos(ref longitude, ref latitude);
             double rotation = site.getRotation() / Math.PI * 180;
-            string text = "";
-            text = string.Format("LATITUDE:{0}\r\nLONGTITUDE:{1}\r\nROTATION:{2}\r\nSOURCE_FILE:{3}\r\n",
+            string text = string.Format("LATITUDE:{0}\r\nLONGTITUDE:{1}\r\nROTATION:{2}\r\nSOURCE_FILE:{3}\r\n",
                        latitude, longitude, rotation, site.GplFileName);
             File.WriteAllText(fileName, text);
         }

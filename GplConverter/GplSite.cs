@@ -188,11 +188,11 @@ namespace GplConverter
             return centerPos;
         }
 
-        double offsetX = 0.0f;
-        double offsetY = 0.0f;
-        double offsetRot = 0.0f;
+        double offsetX = 0.0;
+        double offsetY = 0.0;
+        double offsetRot = 0.0;
 
-        double azimuth = 0.0f;
+        double azimuth = 0.0;
 
 
         // 정중앙에 해당하는 절대 좌표계의 위치
@@ -277,7 +277,7 @@ namespace GplConverter
                           double rotation = 0.0,
                           GplElement.GplElementTypes[] filter = null)
         {
-            Color color = elementColorList[9];
+            Color color = elementColorList[(int)GplElement.GplElementTypes.Elevator];
 
             foreach (Floor floor in floorList)
             {
@@ -294,7 +294,7 @@ namespace GplConverter
                       double rotation,
                       Floor floor)
         {
-            Color color = elementColorList[9];
+            Color color = elementColorList[(int)GplElement.GplElementTypes.Elevator];
             this._drawElevator(g, color, offset, scale, rotation, null, floor);
         }
 
