@@ -41,11 +41,11 @@ namespace ArchiSpaceViewLib
             }
         }
 
-        public void OnComponentMoved(long componentId, long value)
+        public void OnComponentMoved(long componentId, long spaceId)
         {
             if (m_OnComponentMovedDelegate != null)
             {
-                m_OnComponentMovedDelegate.Invoke(componentId, value);
+                m_OnComponentMovedDelegate.Invoke(componentId, spaceId);
             }
         }
 
@@ -169,11 +169,11 @@ namespace ArchiSpaceViewLib
             }
         }
 
-        public void OnEndFirstPersonView(uint flags, float value, bool state)
+        public void OnEndFirstPersonView(uint fov, float elevation, bool crash)
         {
             if (m_OnEndFirstPersonViewDelegate != null)
             {
-                m_OnEndFirstPersonViewDelegate.Invoke(flags, value, state);
+                m_OnEndFirstPersonViewDelegate.Invoke(fov, elevation, crash);
             }
         }
 
@@ -185,11 +185,11 @@ namespace ArchiSpaceViewLib
             }
         }
 
-        public void OnCameraAdd(int index, string name, long cameraId, string text1, string text2)
+        public void OnCameraAdd(int planIndex, string spaceName, long cameraId, string cameraName, string fileName)
         {
             if (m_OnCameraAddDelegate != null)
             {
-                m_OnCameraAddDelegate.Invoke(index, name, cameraId, text1, text2);
+                m_OnCameraAddDelegate.Invoke(planIndex, spaceName, cameraId, cameraName, fileName);
             }
         }
 
