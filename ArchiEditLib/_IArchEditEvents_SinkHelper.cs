@@ -53,11 +53,11 @@ namespace ArchiEditLib
 
 		public _IArchEditEvents_EventChangeViewAfterEventHandler m_EventChangeViewAfterDelegate;
 
-		public void OnStairCreated(int a)
+		public void OnStairCreated(int bCreated)
 		{
 			if (this.m_OnStairCreatedDelegate != null)
 			{
-				this.m_OnStairCreatedDelegate(a);
+				this.m_OnStairCreatedDelegate(bCreated);
 				return;
 			}
 		}
@@ -89,29 +89,29 @@ namespace ArchiEditLib
 			return 0;
 		}
 
-		public void OnUnderlayImageCreate(double a, double b, double c, double d, int e, int f)
+		public void OnUnderlayImageCreate(double x, double y, double refX, double refY, int nWidth, int nHeight)
 		{
 			if (this.m_OnUnderlayImageCreateDelegate != null)
 			{
-				this.m_OnUnderlayImageCreateDelegate(a, b, c, d, e, f);
+				this.m_OnUnderlayImageCreateDelegate(x, y, refX, refY, nWidth, nHeight);
 				return;
 			}
 		}
 
-		public void OnAddWindow(long a)
+		public void OnAddWindow(long nWindowID)
 		{
 			if (this.m_OnAddWindowDelegate != null)
 			{
-				this.m_OnAddWindowDelegate(a);
+				this.m_OnAddWindowDelegate(nWindowID);
 				return;
 			}
 		}
 
-		public void OnAddCommand(int a)
+		public void OnAddCommand(int nCnt)
 		{
 			if (this.m_OnAddCommandDelegate != null)
 			{
-				this.m_OnAddCommandDelegate(a);
+				this.m_OnAddCommandDelegate(nCnt);
 				return;
 			}
 		}
@@ -161,101 +161,101 @@ namespace ArchiEditLib
 			}
 		}
 
-		public void EventUnderlayImageSetBasePoint(double a, double b)
+		public void EventUnderlayImageSetBasePoint(double x, double y)
 		{
 			if (this.m_EventUnderlayImageSetBasePointDelegate != null)
 			{
-				this.m_EventUnderlayImageSetBasePointDelegate(a, b);
+				this.m_EventUnderlayImageSetBasePointDelegate(x, y);
 				return;
 			}
 		}
 
-		public void EventDeletingObject(int a)
+		public void EventDeletingObject(int nObjectCount)
 		{
 			if (this.m_EventDeletingObjectDelegate != null)
 			{
-				this.m_EventDeletingObjectDelegate(a);
+				this.m_EventDeletingObjectDelegate(nObjectCount);
 				return;
 			}
 		}
 
-		public void EventDeletedObject(long a, ushort b)
+		public void EventDeletedObject(long nID, ushort nType)
 		{
 			if (this.m_EventDeletedObjectDelegate != null)
 			{
-				this.m_EventDeletedObjectDelegate(a, b);
+				this.m_EventDeletedObjectDelegate(nID, nType);
 				return;
 			}
 		}
 
-		public void EventAddFacility(long a)
+		public void EventAddFacility(long nCompID)
 		{
 			if (this.m_EventAddFacilityDelegate != null)
 			{
-				this.m_EventAddFacilityDelegate(a);
+				this.m_EventAddFacilityDelegate(nCompID);
 				return;
 			}
 		}
 
-		public int OnMissingFile(string a)
+		public int OnMissingFile(string strMissingFilePath)
 		{
 			if (this.m_OnMissingFileDelegate != null)
 			{
-				return this.m_OnMissingFileDelegate(a);
+				return this.m_OnMissingFileDelegate(strMissingFilePath);
 			}
 			return 0;
 		}
 
-		public void EventPositionSetting(double a, double b)
+		public void EventPositionSetting(double x, double y)
 		{
 			if (this.m_EventPositionSettingDelegate != null)
 			{
-				this.m_EventPositionSettingDelegate(a, b);
+				this.m_EventPositionSettingDelegate(x, y);
 				return;
 			}
 		}
 
-		public void EventAngleSetting(double a, double b, double c)
+		public void EventAngleSetting(double x, double y, double dAngle)
 		{
 			if (this.m_EventAngleSettingDelegate != null)
 			{
-				this.m_EventAngleSettingDelegate(a, b, c);
+				this.m_EventAngleSettingDelegate(x, y, dAngle);
 				return;
 			}
 		}
 
-		public void EventUnderlayImageRefDist(double a)
+		public void EventUnderlayImageRefDist(double dDistance)
 		{
 			if (this.m_EventUnderlayImageRefDistDelegate != null)
 			{
-				this.m_EventUnderlayImageRefDistDelegate(a);
+				this.m_EventUnderlayImageRefDistDelegate(dDistance);
 				return;
 			}
 		}
 
-		public void EventPickObject(ushort a, long b, string c)
+		public void EventPickObject(ushort nObjectType, long nObjectID, string strObjectName)
 		{
 			if (this.m_EventPickObjectDelegate != null)
 			{
-				this.m_EventPickObjectDelegate(a, b, c);
+				this.m_EventPickObjectDelegate(nObjectType, nObjectID, strObjectName);
 				return;
 			}
 		}
 
-		public void EventSelectedObject(uint a)
+		public void EventSelectedObject(uint nCnt)
 		{
 			if (this.m_EventSelectedObjectDelegate != null)
 			{
-				this.m_EventSelectedObjectDelegate(a);
+				this.m_EventSelectedObjectDelegate(nCnt);
 				return;
 			}
 		}
 
-		public void EventChangeViewAfter(uint a)
+		public void EventChangeViewAfter(uint nView)
 		{
 			if (this.m_EventChangeViewAfterDelegate != null)
 			{
-				this.m_EventChangeViewAfterDelegate(a);
+				this.m_EventChangeViewAfterDelegate(nView);
 				return;
 			}
 		}
