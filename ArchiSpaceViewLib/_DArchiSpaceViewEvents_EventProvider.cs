@@ -57,7 +57,7 @@ namespace ArchiSpaceViewLib
             // exception before either field is assigned. Both stay null, so the next add_ call
             // tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // The list is created only after the lookup succeeds, and both fields are cleared
             // together on the last removal, so m_aEventSinkHelpers is non-null whenever
             // m_ConnectionPoint is.

@@ -45,7 +45,7 @@ namespace NetworkTopologyLib
             // variable.
             Guid g = new Guid(new byte[] { 149, 71, 55, 64, 229, 103, 101, 79, 147, 237, 225, 125, 65, 200, 122, 161 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
 
