@@ -742,13 +742,13 @@ namespace ArchiEditLib
             ComTypes.IConnectionPoint connectionPoint = null;
             // The 16 bytes form the identifier of the event interface whose connection point is
             // wanted, and FindConnectionPoint receives it by reference.
-            Guid rclsid = new Guid(new byte[] { 
+            Guid riid = new Guid(new byte[] { 
             0x34, 0xfe, 70, 0x72, 0x2f, 0xcf, 0xe4, 0x48, 0xbb, 0xf7, 0x7c, 0xc3, 60, 0xb0, 0x37, 0 
          });
             // A failure from FindConnectionPoint surfaces as an exception through interop before
             // either field is assigned. Both fields stay as they were, and the calling add
             // releases its lock in its finally block.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref rclsid, out connectionPoint);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
             this.m_ConnectionPoint = connectionPoint;
             // The list is always null when Init runs, because the add methods call Init only when
             // the connection point is null and both fields are cleared together. Nothing is

@@ -43,8 +43,8 @@ namespace NetworkTopologyLib
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // FindConnectionPoint takes the identifier by ref, so it must be held in a local
             // variable.
-            Guid g = new Guid(new byte[] { 149, 71, 55, 64, 229, 103, 101, 79, 147, 237, 225, 125, 65, 200, 122, 161 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            Guid riid = new Guid(new byte[] { 149, 71, 55, 64, 229, 103, 101, 79, 147, 237, 225, 125, 65, 200, 122, 161 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
