@@ -696,13 +696,13 @@ namespace ArchiEditLib
         }
 
         /// <summary>
-        /// Only stores the container. The cast throws InvalidCastException if myObject does not
+        /// Only stores the container. The cast throws InvalidCastException if container does not
         /// implement IConnectionPointContainer, and the connection point is not looked up until the
         /// first add.
         /// </summary>
-        public _IArchEditEvents_EventProvider(object myObject)
+        public _IArchEditEvents_EventProvider(object container)
         {
-            this.m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)myObject;
+            this.m_ConnectionPointContainer = (ComTypes.IConnectionPointContainer)container;
         }
 
         /// <summary>
