@@ -58,22 +58,22 @@ namespace ArchiEditLib
                 // Every call gets its own helper, even when the same handler is added twice. Two
                 // adds of one delegate give two helpers and two cookies, and each needs its own
                 // remove before it is unadvised.
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
                 // Advise registers the helper as a sink on the component and returns a cookie. If
                 // it throws, the helper never reaches the list, and the finally block still
                 // releases the lock.
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 // Unadvise accepts nothing but this cookie, so the helper keeps it for the
                 // matching remove call.
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_dwCookie = cookie;
                 // This add sets only the facility field. remove_EventAddFacility looks at that
                 // field alone, which is how it tells its own helpers from those created for other
                 // events.
-                _IArchEditEvents_SinkHelper.m_EventAddFacilityDelegate= handler;
+                sinkHelper.m_EventAddFacilityDelegate= handler;
                 // Appending at the end keeps the list in subscription order, and the remove
                 // methods scan it from the front.
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -96,14 +96,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // Setting the angle-setting field, and no other delegate field, ties this helper
                 // to this handler, and remove_EventAngleSetting searches by that field.
-                _IArchEditEvents_SinkHelper.m_EventAngleSettingDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventAngleSettingDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -125,14 +125,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The cookie is stored on the helper before the view-change delegate is set and
                 // the helper appended, all while the lock taken above is held.
-                _IArchEditEvents_SinkHelper.m_EventChangeViewAfterDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventChangeViewAfterDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -154,14 +154,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // remove_EventDeletedObject compares the deleted-object field, so this add must
                 // store the handler there for the pair to match.
-                _IArchEditEvents_SinkHelper.m_EventDeletedObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventDeletedObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -182,14 +182,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
                 // Advise runs under the lock, so a concurrent remove cannot release the connection
                 // point between the null test above and this call.
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
-                _IArchEditEvents_SinkHelper.m_EventDeletingObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_EventDeletingObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -210,14 +210,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
                 // Each helper is advised separately, so the component keeps one cookie per
                 // copy-end handler. It is not one cookie for the whole event.
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
-                _IArchEditEvents_SinkHelper.m_EventEndCopyObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_EventEndCopyObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -238,14 +238,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // Only the end-move field is set. A later remove_EventStartMoveObject with the
                 // same delegate will not find this helper.
-                _IArchEditEvents_SinkHelper.m_EventEndMoveObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventEndMoveObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -266,14 +266,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
                 // The connection point used here is the one Init found. It stays the same object
                 // for every add until the last remove releases it.
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
-                _IArchEditEvents_SinkHelper.m_EventPickObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_EventPickObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -295,14 +295,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The position-setting field is the only key remove_EventPositionSetting uses, so
                 // this assignment is what makes the subscription removable.
-                _IArchEditEvents_SinkHelper.m_EventPositionSettingDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventPositionSettingDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -323,14 +323,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
                 // A new cookie is issued per Advise, so helpers never share one, even for equal
                 // handlers.
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
-                _IArchEditEvents_SinkHelper.m_EventSelectedObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_EventSelectedObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -351,14 +351,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // Stored in the start-copy field, so remove_EventEndCopyObject ignores this
                 // helper.
-                _IArchEditEvents_SinkHelper.m_EventStartCopyObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventStartCopyObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -379,14 +379,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The start-move field marks this helper. The end-move remove looks at a different
                 // field and passes it over.
-                _IArchEditEvents_SinkHelper.m_EventStartMoveObjectDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventStartMoveObjectDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -407,15 +407,15 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
                 // If Advise fails here and Init had just run, the connection point stays set with
                 // an empty list. The next add then skips Init and advises again on the same
                 // connection point.
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
-                _IArchEditEvents_SinkHelper.m_EventUnderlayImageRefDistDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_EventUnderlayImageRefDistDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -436,14 +436,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // Only the base-point field is set, which keeps this helper from matching any
                 // other underlay image remove.
-                _IArchEditEvents_SinkHelper.m_EventUnderlayImageSetBasePointDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_EventUnderlayImageSetBasePointDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -464,14 +464,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
                 // One Advise per handler means the component calls each subscribed helper on its
                 // own when a command is added.
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
-                _IArchEditEvents_SinkHelper.m_OnAddCommandDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_OnAddCommandDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -491,13 +491,13 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The add-window field is set after the cookie, while the lock is still held.
-                _IArchEditEvents_SinkHelper.m_OnAddWindowDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnAddWindowDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -518,14 +518,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // remove_OnEndCommand matches on this field, so the handler must be stored here
                 // and not in the add-command field.
-                _IArchEditEvents_SinkHelper.m_OnEndCommandDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnEndCommandDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -546,13 +546,13 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The missing-file field identifies this helper to remove_OnMissingFile.
-                _IArchEditEvents_SinkHelper.m_OnMissingFileDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnMissingFileDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -573,14 +573,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // Stored in the show-edit-stair-dialog field only, so remove_OnStairDlgShow will
                 // not match it.
-                _IArchEditEvents_SinkHelper.m_OnShowEditStairDlgDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnShowEditStairDlgDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -601,13 +601,13 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The stair-created field is the one remove_OnStairCreated compares against.
-                _IArchEditEvents_SinkHelper.m_OnStairCreatedDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnStairCreatedDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -627,13 +627,13 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // Only the stair-delete field is set on this helper.
-                _IArchEditEvents_SinkHelper.m_OnStairDeleteDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnStairDeleteDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -653,14 +653,14 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // remove_OnStairDlgShow searches the stair-dialog-show field, so the handler goes
                 // there.
-                _IArchEditEvents_SinkHelper.m_OnStairDlgShowDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnStairDlgShowDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -681,13 +681,13 @@ namespace ArchiEditLib
                 {
                     this.Init();
                 }
-                _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = new _IArchEditEvents_SinkHelper();
+                _IArchEditEvents_SinkHelper sinkHelper = new _IArchEditEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(_IArchEditEvents_SinkHelper, out cookie);
-                _IArchEditEvents_SinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
                 // The image-create field ties this helper to remove_OnUnderlayImageCreate.
-                _IArchEditEvents_SinkHelper.m_OnUnderlayImageCreateDelegate= handler;
-                this.m_aEventSinkHelpers.Add(_IArchEditEvents_SinkHelper);
+                sinkHelper.m_OnUnderlayImageCreateDelegate= handler;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -717,9 +717,9 @@ namespace ArchiEditLib
             {
                 if (this.m_ConnectionPoint != null)
                 {
-                    foreach (_IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper in this.m_aEventSinkHelpers)
+                    foreach (_IArchEditEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
                     {
-                        this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     this.m_ConnectionPoint = null;
@@ -778,12 +778,12 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
                             // The null test skips helpers created for other events, whose facility
                             // field this provider never sets, so Equals is never called on a null
                             // field. Delegate equality compares target and method, so a new
                             // delegate for the same method and instance still matches.
-                            if ((_IArchEditEvents_SinkHelper.m_EventAddFacilityDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventAddFacilityDelegate.Equals(handler) != false))
+                            if ((sinkHelper.m_EventAddFacilityDelegate != null) && (sinkHelper.m_EventAddFacilityDelegate.Equals(handler) != false))
                             {
                                 // The loop breaks right after a match, so it never reads the
                                 // indices that RemoveAt has shifted. Only the first match is
@@ -791,7 +791,7 @@ namespace ArchiEditLib
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 // Unadvise with the stored cookie tells the component to stop
                                 // calling this helper.
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // The count still holds the size before RemoveAt, so count > 1
                                 // means at least one helper remains and the shared connection
                                 // point must stay. Example: with three helpers, removing one
@@ -842,11 +842,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventAngleSettingDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventAngleSettingDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventAngleSettingDelegate != null) && (sinkHelper.m_EventAngleSettingDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -886,11 +886,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventChangeViewAfterDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventChangeViewAfterDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventChangeViewAfterDelegate != null) && (sinkHelper.m_EventChangeViewAfterDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -929,11 +929,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventDeletedObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventDeletedObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventDeletedObjectDelegate != null) && (sinkHelper.m_EventDeletedObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -973,11 +973,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventDeletingObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventDeletingObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventDeletingObjectDelegate != null) && (sinkHelper.m_EventDeletingObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1016,11 +1016,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventEndCopyObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventEndCopyObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventEndCopyObjectDelegate != null) && (sinkHelper.m_EventEndCopyObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1059,11 +1059,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventEndMoveObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventEndMoveObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventEndMoveObjectDelegate != null) && (sinkHelper.m_EventEndMoveObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1102,11 +1102,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventPickObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventPickObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventPickObjectDelegate != null) && (sinkHelper.m_EventPickObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1145,11 +1145,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventPositionSettingDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventPositionSettingDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventPositionSettingDelegate != null) && (sinkHelper.m_EventPositionSettingDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1189,11 +1189,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventSelectedObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventSelectedObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventSelectedObjectDelegate != null) && (sinkHelper.m_EventSelectedObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1232,11 +1232,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventStartCopyObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventStartCopyObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventStartCopyObjectDelegate != null) && (sinkHelper.m_EventStartCopyObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1275,11 +1275,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventStartMoveObjectDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventStartMoveObjectDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventStartMoveObjectDelegate != null) && (sinkHelper.m_EventStartMoveObjectDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1318,11 +1318,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventUnderlayImageRefDistDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventUnderlayImageRefDistDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventUnderlayImageRefDistDelegate != null) && (sinkHelper.m_EventUnderlayImageRefDistDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1360,11 +1360,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_EventUnderlayImageSetBasePointDelegate != null) && (_IArchEditEvents_SinkHelper.m_EventUnderlayImageSetBasePointDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_EventUnderlayImageSetBasePointDelegate != null) && (sinkHelper.m_EventUnderlayImageSetBasePointDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1403,11 +1403,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnAddCommandDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnAddCommandDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnAddCommandDelegate != null) && (sinkHelper.m_OnAddCommandDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // If this was the only helper left, the count was 1 and the code
                                 // below tears down the shared connection, even though other events
                                 // may be subscribed again later through Init.
@@ -1449,11 +1449,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnAddWindowDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnAddWindowDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnAddWindowDelegate != null) && (sinkHelper.m_OnAddWindowDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1491,11 +1491,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnEndCommandDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnEndCommandDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnEndCommandDelegate != null) && (sinkHelper.m_OnEndCommandDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1534,11 +1534,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnMissingFileDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnMissingFileDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnMissingFileDelegate != null) && (sinkHelper.m_OnMissingFileDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1577,11 +1577,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnShowEditStairDlgDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnShowEditStairDlgDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnShowEditStairDlgDelegate != null) && (sinkHelper.m_OnShowEditStairDlgDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1620,11 +1620,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnStairCreatedDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnStairCreatedDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnStairCreatedDelegate != null) && (sinkHelper.m_OnStairCreatedDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1663,11 +1663,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnStairDeleteDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnStairDeleteDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnStairDeleteDelegate != null) && (sinkHelper.m_OnStairDeleteDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1705,11 +1705,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnStairDlgShowDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnStairDlgShowDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnStairDlgShowDelegate != null) && (sinkHelper.m_OnStairDlgShowDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 if (count > 1)
                                 {
                                     break;
@@ -1748,11 +1748,11 @@ namespace ArchiEditLib
                     {
                         do
                         {
-                            _IArchEditEvents_SinkHelper _IArchEditEvents_SinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if ((_IArchEditEvents_SinkHelper.m_OnUnderlayImageCreateDelegate != null) && (_IArchEditEvents_SinkHelper.m_OnUnderlayImageCreateDelegate.Equals(handler) != false))
+                            _IArchEditEvents_SinkHelper sinkHelper = (_IArchEditEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+                            if ((sinkHelper.m_OnUnderlayImageCreateDelegate != null) && (sinkHelper.m_OnUnderlayImageCreateDelegate.Equals(handler) != false))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
-                                this.m_ConnectionPoint.Unadvise(_IArchEditEvents_SinkHelper.m_dwCookie);
+                                this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // The count from before RemoveAt decides teardown: 2 or more keeps
                                 // the connection point, and exactly 1 releases it and clears both
                                 // shared fields.
